@@ -22,6 +22,7 @@ namespace ApiHandler {
             // Sets the stored URL before delegating, so a later overload without the argument
             // reuses it.
             this.xmlrpcurl = xmlrpcurl;
+            this.Url = xmlrpcurl;
             return this.getRecentPosts(blogid, username, password, numberOfPosts);
         }
 
@@ -42,6 +43,7 @@ namespace ApiHandler {
         [xmlrpcCF.XmlRpcMethodAttribute("metaWeblog.newPost")]
         public string newPost(string blogid, string username, string password, xmlrpcCF.Post content, bool publish, string xmlrpcurl) {
             this.xmlrpcurl = xmlrpcurl;
+            this.Url = xmlrpcurl;
             return this.newPost(blogid, username, password, content, publish);
         }
         [xmlrpcCF.XmlRpcMethodAttribute("metaWeblog.newPost")]
@@ -61,6 +63,7 @@ namespace ApiHandler {
         [xmlrpcCF.XmlRpcMethodAttribute("metaWeblog.editPost")]
         public bool editPost(string postid, string username, string password, xmlrpcCF.Post content, bool publish, string xmlrpcurl) {
             this.xmlrpcurl = xmlrpcurl;
+            this.Url = xmlrpcurl;
             return this.editPost(postid, username, password, content, publish);
         }
 
@@ -81,6 +84,7 @@ namespace ApiHandler {
         [xmlrpcCF.XmlRpcMethodAttribute("blogger.deletePost")]
         public bool deletePost(string appKey, string postid, string username, string password, bool publish, string xmlrpcurl) {
             this.xmlrpcurl = xmlrpcurl;
+            this.Url = xmlrpcurl;
             return this.deletePost(appKey, postid, username, password, publish);
         }
 
@@ -104,6 +108,7 @@ namespace ApiHandler {
         [xmlrpcCF.XmlRpcMethodAttribute("blogger.getUsersBlogs")]
         public xmlrpcCF.UserBlog[] getUsersBlogs(string appKey, string username, string password, string xmlrpcurl) {
             this.xmlrpcurl = xmlrpcurl;
+            this.Url = xmlrpcurl;
             return this.getUsersBlogs(appKey, username, password);
         }
 
@@ -122,6 +127,7 @@ namespace ApiHandler {
         [xmlrpcCF.XmlRpcMethodAttribute("blogger.getUserInfo")]
         public xmlrpcCF.UserInfo getUserInfo(string appKey, string username, string password, string xmlrpcurl) {
             this.xmlrpcurl = xmlrpcurl;
+            this.Url = xmlrpcurl;
             return this.getUserInfo(appKey, username, password);
         }
 
@@ -137,6 +143,7 @@ namespace ApiHandler {
         [xmlrpcCF.XmlRpcMethodAttribute("metaWeblog.getPost")]
         public xmlrpcCF.Post getPost(string postid, string username, string password, string xmlrpcurl) {
             this.xmlrpcurl = xmlrpcurl;
+            this.Url = xmlrpcurl;
             return this.getPost(postid, username, password);
         }
 
@@ -153,6 +160,7 @@ namespace ApiHandler {
         [xmlrpcCF.XmlRpcMethodAttribute("metaWeblog.getCategories")]
         public xmlrpcCF.Category[] getCategories(string blogid, string username, string password, string xmlrpcurl) {
             this.xmlrpcurl = xmlrpcurl;
+            this.Url = xmlrpcurl;
             return this.getCategories(blogid, username, password);
         }
 
