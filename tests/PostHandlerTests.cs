@@ -43,11 +43,12 @@ namespace tests
         }
 
         [Fact]
-        public void SendPostWithWrongPasswordFailsAndStoresNothing()
+        public void SendPostWithWrongPasswordOrToSpacesFailsAndStoresNothing()
         {
             int before = AllPosts().Length;
 
             Assert.False(new PostHandler().SendPost(url, User, "wrong", "Nic", "Nic", new string[0]));
+            Assert.False(new PostHandler().SendPost(url, User, Password, "Nic", "Nic", new string[0], PostHandler.Typ.Spaces));
             Assert.Equal(before, AllPosts().Length);
         }
 

@@ -45,8 +45,8 @@ namespace ApiHandler
         
         public bool SendPost(string xmlRpcUrl, string userName, string password, string title, string postText, string[] categories, Typ typ)
         {
-            // Spaces goes to a branch that sends nothing and returns true, so callers get success
-            // without a post.
+            // Spaces goes to a branch that sends nothing and returns false, so callers are told
+            // that no post was made.
             if (typ == Typ.Spaces)
             {
                 return SpacesPost(xmlRpcUrl, userName, password, title, postText);
@@ -61,7 +61,7 @@ namespace ApiHandler
         {
             try
             {
-                return true;
+                return false;
             }
             catch
             {
