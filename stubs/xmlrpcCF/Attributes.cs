@@ -1,5 +1,5 @@
 // Stand-in for the xmlrpcCF XML-RPC client library: the attributes that mark a proxy class and
-// its methods. Written from the callers in 002_ApiHandler.
+// its methods. Written from the callers in ApiHandler.
 using System;
 
 namespace xmlrpcCF

@@ -1,6 +1,6 @@
 // Stand-in for the xmlrpcCF XML-RPC client library: the base of a proxy class. Invoke writes an
 // XML-RPC methodCall, POSTs it to Url and reads the methodResponse into the proxy method's
-// return type. Written from the callers in 002_ApiHandler.
+// return type. Written from the callers in ApiHandler.
 using System;
 using System.Globalization;
 using System.Linq;
