@@ -30,14 +30,13 @@ namespace ApiHandler {
         public xmlrpcCF.Post[] getRecentPosts(string blogid, string username, string password, int numberOfPosts) {
             // The client method name must match the method carrying the XmlRpcMethod attribute;
             // that attribute supplies the wire name, here metaWeblog.getRecentPosts.
-            object results = this.Invoke("getRecentPosts", new object[] {
+            // The cast throws if the server returns a shape the library cannot map to an array of
+            // Post.
+            return (xmlrpcCF.Post[])this.Invoke("getRecentPosts", new object[] {
                         blogid,
                         username,
                         password,
                         numberOfPosts});
-            // The cast throws if the server returns a shape the library cannot map to an array of
-            // Post.
-            return ((xmlrpcCF.Post[])(results));
         }
         
         [xmlrpcCF.XmlRpcMethodAttribute("metaWeblog.newPost")]
@@ -50,14 +49,13 @@ namespace ApiHandler {
         public string newPost(string blogid, string username, string password, xmlrpcCF.Post content, bool publish) {
             // Parameter order follows the metaWeblog.newPost call: blog id, user, password,
             // content, publish.
-            object results = this.Invoke("newPost", new object[] {
+            // The result is cast to string, taken to be the new post's id.
+            return (string)this.Invoke("newPost", new object[] {
                         blogid,
                         username,
                         password,
                         content,
                         publish});
-            // The result is cast to string, taken to be the new post's id.
-            return ((string)(results));
         }
         
         [xmlrpcCF.XmlRpcMethodAttribute("metaWeblog.editPost")]
@@ -69,13 +67,12 @@ namespace ApiHandler {
 
         [xmlrpcCF.XmlRpcMethodAttribute("metaWeblog.editPost")]
         public bool editPost(string postid, string username, string password, xmlrpcCF.Post content, bool publish) {
-            object results = this.Invoke("editPost", new object[] {
+            return (bool)this.Invoke("editPost", new object[] {
                         postid,
                         username,
                         password,
                         content,
                         publish});
-            return ((bool)(results));
         }
         
         /// <summary>
@@ -93,13 +90,12 @@ namespace ApiHandler {
         public bool deletePost(string appKey, string postid, string username, string password, bool publish) {
             // The publish flag is sent as the last parameter after the credentials, in the order
             // this deletePost signature defines.
-            object results = this.Invoke("deletePost", new object[] {
+            return (bool)this.Invoke("deletePost", new object[] {
                         appKey,
                         postid,
                         username,
                         password,
                         publish});
-            return ((bool)(results));
         }
         
         /// <summary>
@@ -114,11 +110,10 @@ namespace ApiHandler {
 
         [xmlrpcCF.XmlRpcMethodAttribute("blogger.getUsersBlogs")]
         public xmlrpcCF.UserBlog[] getUsersBlogs(string appKey, string username, string password) {
-            object results = this.Invoke("getUsersBlogs", new object[] {
+            return (xmlrpcCF.UserBlog[])this.Invoke("getUsersBlogs", new object[] {
                         appKey,
                         username,
                         password});
-            return ((xmlrpcCF.UserBlog[])(results));
         }
         
         /// <summary>
@@ -133,11 +128,10 @@ namespace ApiHandler {
 
         [xmlrpcCF.XmlRpcMethodAttribute("blogger.getUserInfo")]
         public xmlrpcCF.UserInfo getUserInfo(string appKey, string username, string password) {
-            object results = this.Invoke("getUserInfo", new object[] {
+            return (xmlrpcCF.UserInfo)this.Invoke("getUserInfo", new object[] {
                         appKey,
                         username,
                         password});
-            return ((xmlrpcCF.UserInfo)(results));
         }
         
         [xmlrpcCF.XmlRpcMethodAttribute("metaWeblog.getPost")]
@@ -150,11 +144,10 @@ namespace ApiHandler {
         [xmlrpcCF.XmlRpcMethodAttribute("metaWeblog.getPost")]
         public xmlrpcCF.Post getPost(string postid, string username, string password) {
             // The post id identifies the post, so no blog id is sent.
-            object results = this.Invoke("getPost", new object[] {
+            return (xmlrpcCF.Post)this.Invoke("getPost", new object[] {
                         postid,
                         username,
                         password});
-            return ((xmlrpcCF.Post)(results));
         }
         
         [xmlrpcCF.XmlRpcMethodAttribute("metaWeblog.getCategories")]
@@ -168,11 +161,10 @@ namespace ApiHandler {
         public xmlrpcCF.Category[] getCategories(string blogid, string username, string password) {
             // A blog id that the server does not recognise may yield a fault, which surfaces here
             // as an exception.
-            object results = this.Invoke("getCategories", new object[] {
+            return (xmlrpcCF.Category[])this.Invoke("getCategories", new object[] {
                         blogid,
                         username,
                         password});
-            return ((xmlrpcCF.Category[])(results));
         }
     }
 }
